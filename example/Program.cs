@@ -1,0 +1,5 @@
+using System;
+using Omotenashi;
+
+GameManager.OnGameStart += () => Console.WriteLine("The game has started");
+new GameManager().OpenScene();
