@@ -22,7 +22,6 @@ namespace UnityEngine
                 if (routine.Current is WaitForSeconds wait) Thread.Sleep(TimeSpan.FromSeconds(wait.Seconds));
         }
 
-        // What the engine does when the scene opens: Awake, then Start.
         public void OpenScene()
         {
             foreach (var name in new[] { "Awake", "Start" })
